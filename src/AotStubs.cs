@@ -21,7 +21,7 @@ namespace Unity.VisualScripting.Generated.Aot
 /// instantiations they hold.
 /// </summary>
 [Preserve]
-public class AotStubs
+public partial class AotStubs
 {
   /// <summary>
   /// Each stub follows the same shape: null operands, one direct operator call, then an invoker
