@@ -43,14 +43,14 @@ public partial class AotStubs
     // invoker with these exact type arguments gives the build a compiled version of
     // StaticFunctionInvoker<Object, Object, bool>. Visual scripts that call the inequality
     // operator through reflection need that version to exist.
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker1074439309 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
     // Both Invoke overloads are referenced: the one taking the two operands and the one taking
     // only a target. Each overload compiles to its own method body, so referencing both keeps both
     // of them through stripping.
-    invoker1074439309.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
     // The target-only Invoke overload is called with no operands. It is referenced only so the
     // overload stays in the build.
-    invoker1074439309.Invoke(null);
+    invoker.Invoke(null);
   }
   
   /// <summary>
@@ -65,14 +65,14 @@ public partial class AotStubs
     // yields false for null and for destroyed objects, and true for live ones.
     bool dummyValueBool = (bool)(popSrcValue0);
     // The implicit conversion takes one operand, so this invoker has two type arguments rather
-    // than three. Every implicit-conversion stub in this class shares the same variable name and
+    // than three. Every implicit-conversion stub in this class shares the same
     // signature, because each one resolves to the single conversion declared on
     // UnityEngine.Object.
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
     // Invoke takes null as the target because the conversion operator is static and has no
     // instance.
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -87,12 +87,12 @@ public partial class AotStubs
     // With both operands null this comparison yields true. The result is kept in a local only so
     // the call is not discarded.
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    // Several stubs declare invokers of the same generic signature under different variable names.
+    // Several stubs declare invokers of the same generic signature under the same variable name.
     // Each variable is local to its own method, so the names never clash, and the build needs only
     // one compiled version of the instantiation.
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker507039846D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker507039846D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker507039846D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -103,9 +103,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker1076975251 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker1076975251.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker1076975251.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -113,9 +113,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -124,9 +124,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker545332265D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker545332265D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker545332265D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -135,9 +135,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker1520821177 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker1520821177.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker1520821177.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -151,9 +151,9 @@ public partial class AotStubs
     // For a disabled or destroyed simulation component, this conversion still goes through
     // UnityEngine.Object's check, not a plain null test.
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -162,9 +162,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker475780822D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker475780822D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker475780822D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -175,9 +175,9 @@ public partial class AotStubs
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
     // Only the type arguments matter to stripping; the variable name has no effect on what the
     // build keeps.
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker509557MOVED80 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker509557MOVED80.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker509557MOVED80.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -189,9 +189,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -200,9 +200,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker506930487D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker506930487D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker506930487D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -211,9 +211,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker508781069D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker508781069D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker508781069D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -225,9 +225,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -236,9 +236,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker50383619D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker50383619D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker50383619D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -247,9 +247,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker51233681D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker51233681D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker51233681D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -257,9 +257,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -268,9 +268,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker502626186D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker502626186D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker502626186D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -279,9 +279,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker504478568D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker504478568D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker504478568D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -293,9 +293,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -304,9 +304,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker503987916D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker503987916D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker503987916D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -315,9 +315,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker505838098D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker505838098D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker505838098D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -325,9 +325,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -336,9 +336,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker505838098D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker505838098D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker505838098D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -347,9 +347,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker507688280D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker507688280D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker507688280D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -357,9 +357,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -368,9 +368,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker505838098D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker505838098D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker505838098D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -379,9 +379,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker507688280D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker507688280D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker507688280D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -389,9 +389,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -400,9 +400,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker502776449D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker502776449D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker502776449D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -411,9 +411,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker504628631D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker504628631D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker504628631D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -421,9 +421,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -432,9 +432,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker505838098D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker505838098D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker505838098D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -443,9 +443,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker507688280D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker507688280D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker507688280D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -453,9 +453,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -464,9 +464,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker502873443D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker502873443D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker502873443D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -475,9 +475,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker504725085D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker504725085D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker504725085D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -489,9 +489,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -500,9 +500,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker485248027D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker485248027D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker485248027D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -511,9 +511,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker487098209D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker487098209D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker487098209D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -521,9 +521,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -532,9 +532,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker475934063D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker475934063D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker475934063D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -543,9 +543,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker477791139D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker477791139D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker477791139D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -553,9 +553,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -564,9 +564,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker494363003D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker494363003D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker494363003D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -575,9 +575,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker496213189D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker496213189D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker496213189D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -585,9 +585,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -596,10 +596,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    // As elsewhere, the unusual invoker name does not change the signature being preserved.
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker509557MOVED1877 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker509557MOVED1877.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker509557MOVED1877.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -608,9 +607,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker511406694D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker511406694D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker511406694D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -618,9 +617,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -629,9 +628,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker505838098D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker505838098D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker505838098D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -640,9 +639,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker507688280D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker507688280D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker507688280D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -650,9 +649,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -661,9 +660,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker502873443D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker502873443D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker502873443D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -672,9 +671,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 != popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker504725085D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker504725085D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker504725085D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 
   [Preserve]
@@ -682,9 +681,9 @@ public partial class AotStubs
   {
     UnityEngine.Object popSrcValue0 = default;
     bool dummyValueBool = (bool)(popSrcValue0);
-    StaticFunctionInvoker<UnityEngine.Object,bool> invoker530865888D = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-    invoker530865888D.Invoke(null, popSrcValue0);
-    invoker530865888D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0);
+    invoker.Invoke(null);
   }
 
   /// <summary>
@@ -698,9 +697,9 @@ public partial class AotStubs
     UnityEngine.Object popSrcValue0 = default;
     UnityEngine.Object popSrcValue1 = default;
     bool dummyValueBool = (popSrcValue0 == popSrcValue1);
-    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker503987916D = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-    invoker503987916D.Invoke(null, popSrcValue0, popSrcValue1);
-    invoker503987916D.Invoke(null);
+    StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+    invoker.Invoke(null, popSrcValue0, popSrcValue1);
+    invoker.Invoke(null);
   }
 }
 }
